@@ -1,5 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
 namespace pritelor.protocol.config.Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
@@ -146,5 +147,164 @@ namespace pritelor.protocol.config.Proto {
         public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
         }
         #endregion
+    }
+}
+
+namespace pritelor.protocol.config {
+    public sealed class Var : pb::GeneratedMessage<Var, Var.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<Var, Var.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_Var__FieldAccessorTable; }
+        }
+        public string Name { get { return Get<string>(); } }
+        public string Value { get { return Get<string>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<Var, Builder> {
+            public string Name { set { Set(value); } }
+            public string Value { set { Set(value); } }
+        }
+    }
+
+    public sealed class Resource : pb::GeneratedMessage<Resource, Resource.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<Resource, Resource.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_Resource__FieldAccessorTable; }
+        }
+        public string Name { get { return Get<string>(); } }
+        public string Url { get { return Get<string>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<Resource, Builder> {
+            public string Name { set { Set(value); } }
+            public string Url { set { Set(value); } }
+        }
+    }
+
+    public sealed class ProgramResources : pb::GeneratedMessage<ProgramResources, ProgramResources.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<ProgramResources, ProgramResources.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_ProgramResources__FieldAccessorTable; }
+        }
+        public scg::IList<Resource> Program { get { return Get<scg::IList<Resource>>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<ProgramResources, Builder> {
+            public scg::IList<Resource> Program { get { return List<Resource>(); } }
+        }
+    }
+
+    public sealed class ServerAddress : pb::GeneratedMessage<ServerAddress, ServerAddress.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<ServerAddress, ServerAddress.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_ServerAddress__FieldAccessorTable; }
+        }
+        public Address Address { get { return Get<Address>(); } }
+        public string ProcessName { get { return Get<string>(); } }
+        public string ServerName { get { return Get<string>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<ServerAddress, Builder> {
+            public Address Address { set { Set(value); } }
+            public string ProcessName { set { Set(value); } }
+            public string ServerName { set { Set(value); } }
+        }
+    }
+
+    public sealed class ServerSet : pb::GeneratedMessage<ServerSet, ServerSet.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<ServerSet, ServerSet.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_ServerSet__FieldAccessorTable; }
+        }
+        public scg::IList<ServerAddress> ServerAddress { get { return Get<scg::IList<ServerAddress>>(); } }
+        public scg::IList<string> ExportedService { get { return Get<scg::IList<string>>(); } }
+        public scg::IList<string> ImportedService { get { return Get<scg::IList<string>>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<ServerSet, Builder> {
+            public scg::IList<ServerAddress> ServerAddress { get { return List<ServerAddress>(); } }
+            public scg::IList<string> ExportedService { get { return List<string>(); } }
+            public scg::IList<string> ImportedService { get { return List<string>(); } }
+        }
+    }
+
+    public sealed class SupplementalService : pb::GeneratedMessage<SupplementalService, SupplementalService.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<SupplementalService, SupplementalService.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_SupplementalService__FieldAccessorTable; }
+        }
+        public string Name { get { return Get<string>(); } }
+        public uint Port { get { return Get<uint>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<SupplementalService, Builder> {
+            public string Name { set { Set(value); } }
+            public uint Port { set { Set(value); } }
+        }
+    }
+
+    public sealed class ListenPoint : pb::GeneratedMessage<ListenPoint, ListenPoint.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<ListenPoint, ListenPoint.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_ListenPoint__FieldAccessorTable; }
+        }
+        public uint Port { get { return Get<uint>(); } }
+        public string Address { get { return Get<string>(); } }
+        public scg::IList<ServerSet> Accept { get { return Get<scg::IList<ServerSet>>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<ListenPoint, Builder> {
+            public uint Port { set { Set(value); } }
+            public string Address { set { Set(value); } }
+            public scg::IList<ServerSet> Accept { get { return List<ServerSet>(); } }
+        }
+    }
+
+    public sealed class ServiceShard : pb::GeneratedMessage<ServiceShard, ServiceShard.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<ServiceShard, ServiceShard.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_ServiceShard__FieldAccessorTable; }
+        }
+        public string ProcessName { get { return Get<string>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<ServiceShard, Builder> {
+            public string ProcessName { set { Set(value); } }
+        }
+    }
+
+    public sealed class ServiceConfig : pb::GeneratedMessage<ServiceConfig, ServiceConfig.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<ServiceConfig, ServiceConfig.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_ServiceConfig__FieldAccessorTable; }
+        }
+        public string Name { get { return Get<string>(); } }
+        public string Url { get { return Get<string>(); } }
+        public scg::IList<ServiceShard> Shard { get { return Get<scg::IList<ServiceShard>>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<ServiceConfig, Builder> {
+            public string Name { set { Set(value); } }
+            public string Url { set { Set(value); } }
+            public scg::IList<ServiceShard> Shard { get { return List<ServiceShard>(); } }
+        }
+    }
+
+    public sealed class RPCServerConfig : pb::GeneratedMessage<RPCServerConfig, RPCServerConfig.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<RPCServerConfig, RPCServerConfig.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_RPCServerConfig__FieldAccessorTable; }
+        }
+        public string Name { get { return Get<string>(); } }
+        public ListenPoint Listen { get { return Get<ListenPoint>(); } }
+        public scg::IList<ServerSet> Connect { get { return Get<scg::IList<ServerSet>>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<RPCServerConfig, Builder> {
+            public string Name { set { Set(value); } }
+            public ListenPoint Listen { set { Set(value); } }
+            public scg::IList<ServerSet> Connect { get { return List<ServerSet>(); } }
+        }
+    }
+
+    public sealed class ProcessConfig : pb::GeneratedMessage<ProcessConfig, ProcessConfig.Builder> {
+        protected override pb::FieldAccess.FieldAccessorTable<ProcessConfig, ProcessConfig.Builder> InternalFieldAccessors {
+            get { return Proto.ProcessConfig.internal__static_pritelor_protocol_config_ProcessConfig__FieldAccessorTable; }
+        }
+        public string ProcessName { get { return Get<string>(); } }
+        public scg::IList<RPCServerConfig> Server { get { return Get<scg::IList<RPCServerConfig>>(); } }
+        public scg::IList<Resource> Resource { get { return Get<scg::IList<Resource>>(); } }
+        public scg::IList<ServiceConfig> Service { get { return Get<scg::IList<ServiceConfig>>(); } }
+        public scg::IList<Var> Var { get { return Get<scg::IList<Var>>(); } }
+        public scg::IList<SupplementalService> SupplementalService { get { return Get<scg::IList<SupplementalService>>(); } }
+
+        public sealed class Builder : pb::GeneratedBuilder<ProcessConfig, Builder> {
+            public string ProcessName { set { Set(value); } }
+            public scg::IList<RPCServerConfig> Server { get { return List<RPCServerConfig>(); } }
+            public scg::IList<Resource> Resource { get { return List<Resource>(); } }
+            public scg::IList<ServiceConfig> Service { get { return List<ServiceConfig>(); } }
+            public scg::IList<Var> Var { get { return List<Var>(); } }
+            public scg::IList<SupplementalService> SupplementalService { get { return List<SupplementalService>(); } }
+        }
     }
 }
