@@ -1,7 +1,5 @@
 using pb = global::Google.ProtocolBuffers;
-using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
-using scg = global::System.Collections.Generic;
 #region Services
 namespace pritelor.protocol.storage {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

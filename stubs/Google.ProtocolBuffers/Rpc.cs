@@ -28,10 +28,3 @@ namespace Google.ProtocolBuffers {
         }
     }
 }
-
-namespace Google.ProtocolBuffers.Collections {
-    // storage_service.Pb.cs names this namespace and uses nothing in it. Another assembly sees a
-    // namespace only through a type in it.
-    internal static class NamespaceMarker {
-    }
-}
